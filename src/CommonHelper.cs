@@ -35,9 +35,7 @@ namespace AlvaVan
         {
             if (obj is string)
             {
-                // Uses CurrentUICulture, unlike ConvertToDecimal which uses CurrentCulture; the
-                // two can differ on one machine.
-                char chrDecimalSeparator = Convert.ToChar(System.Globalization.CultureInfo.CurrentUICulture.NumberFormat.CurrencyDecimalSeparator);
+                char chrDecimalSeparator = Convert.ToChar(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);
 
                 obj = ((string)obj).Replace(',', chrDecimalSeparator);
                 obj = ((string)obj).Replace('.', chrDecimalSeparator);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -56,6 +57,31 @@ namespace AlvaVan.Tests
                 timer.Dispose();
             }
             return metin;
+        }
+
+        /// <summary>
+        /// Sets the thread's cultures until the returned object is disposed.
+        /// </summary>
+        public static IDisposable Kultur(string kultur, string arayuzKulturu)
+        {
+            return new KulturDegisimi(kultur, arayuzKulturu);
+        }
+
+        sealed class KulturDegisimi : IDisposable
+        {
+            readonly CultureInfo _kultur = CultureInfo.CurrentCulture, _arayuzKulturu = CultureInfo.CurrentUICulture;
+
+            public KulturDegisimi(string kultur, string arayuzKulturu)
+            {
+                CultureInfo.CurrentCulture = new CultureInfo(kultur);
+                CultureInfo.CurrentUICulture = new CultureInfo(arayuzKulturu);
+            }
+
+            public void Dispose()
+            {
+                CultureInfo.CurrentCulture = _kultur;
+                CultureInfo.CurrentUICulture = _arayuzKulturu;
+            }
         }
 
         static string Metinler(Control kap)

@@ -13,4 +13,7 @@ for i in $(seq 50); do
   sleep 0.2
 done
 cd tests/bin/Debug/net48
-SQLSERVER_STUB_PORT=$port MONO_IOMAP=all xvfb-run -a mono xunit.console.exe AlvaVan.Tests.dll -noappdomain -parallel none
+# fluxbox: a window manager, without which no window can be minimized.
+SQLSERVER_STUB_PORT=$port MONO_IOMAP=all xvfb-run -a bash -c \
+  'fluxbox 2>/dev/null & sleep 2; mono xunit.console.exe AlvaVan.Tests.dll -noappdomain -parallel none'
+
