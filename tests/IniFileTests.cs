@@ -11,10 +11,11 @@ namespace AlvaVan.Tests
         [Fact]
         public void AdlarBuyukKucukHarfDuyarsizVeEksikDegerBos()
         {
-            File.WriteAllText(_yol, "[GenelAyarlar]\r\nSubeNo =  7  \r\n", Encoding.UTF8);
+            File.WriteAllText(_yol, "[GenelAyarlar]\r\nSubeNo =  7  \r\n[MikroSysBaglanti]\r\nConnectionString=Data Source=S;User ID=u\r\n", Encoding.UTF8);
             IniFile ini = new IniFile(_yol);
 
             Assert.Equal("7", ini.IniReadValue("genelayarlar", "SUBENO"));
+            Assert.Equal("Data Source=S;User ID=u", ini.IniReadValue("mikrosysbaglanti", "connectionstring"));
             Assert.Equal("", ini.IniReadValue("GenelAyarlar", "Yok"));
             Assert.Equal("", ini.IniReadValue("YokBolum", "SubeNo"));
             Assert.Equal("", new IniFile(_yol + ".yok").IniReadValue("GenelAyarlar", "SubeNo"));
