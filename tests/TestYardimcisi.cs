@@ -43,6 +43,7 @@ namespace AlvaVan.Tests
                 if (pencere == null)
                     return;
                 acikFormlar.Add(pencere);
+                // Mono's message box draws its text itself and keeps it in this private field.
                 FieldInfo mesaj = pencere.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 metin += (metin == null ? "" : "\n") + pencere.Text + "|" + (mesaj != null ? mesaj.GetValue(pencere) : Metinler(pencere));
                 pencere.Close();
