@@ -23,7 +23,7 @@ namespace AlvaVan
         public string IniReadValue(string section, string key)
         {
             List<string> lines = SatirlariOku();
-            int index = AnahtarSatiriniBul(lines, section, key);
+            int index = AnahtarSatiriniBul(lines, BolumSatiriniBul(lines, section), key);
             if (index < 0)
                 return String.Empty;
 
@@ -38,30 +38,27 @@ namespace AlvaVan
         {
             List<string> lines = SatirlariOku();
             string yeniSatir = key + "=" + value;
-            int index = AnahtarSatiriniBul(lines, section, key);
+            int bolumIndex = BolumSatiriniBul(lines, section);
+            int index = AnahtarSatiriniBul(lines, bolumIndex, key);
 
             if (index >= 0)
             {
                 lines[index] = yeniSatir;
             }
+            else if (bolumIndex < 0)
+            {
+                lines.Add("[" + section + "]");
+                lines.Add(yeniSatir);
+            }
             else
             {
-                int bolumIndex = BolumSatiriniBul(lines, section);
-                if (bolumIndex < 0)
+                int eklenecekIndex = bolumIndex + 1;
+                for (int i = bolumIndex + 1; i < lines.Count && BolumAdi(lines[i]) == null; i++)
                 {
-                    lines.Add("[" + section + "]");
-                    lines.Add(yeniSatir);
+                    if (lines[i].Trim() != "")
+                        eklenecekIndex = i + 1;
                 }
-                else
-                {
-                    int eklenecekIndex = bolumIndex + 1;
-                    for (int i = bolumIndex + 1; i < lines.Count && BolumAdi(lines[i]) == null; i++)
-                    {
-                        if (lines[i].Trim() != "")
-                            eklenecekIndex = i + 1;
-                    }
-                    lines.Insert(eklenecekIndex, yeniSatir);
-                }
+                lines.Insert(eklenecekIndex, yeniSatir);
             }
 
             File.WriteAllLines(_path, lines.ToArray(), new UTF8Encoding(false));
@@ -89,9 +86,8 @@ namespace AlvaVan
             return lines.FindIndex(l => String.Equals(BolumAdi(l), section.Trim(), StringComparison.OrdinalIgnoreCase));
         }
 
-        static int AnahtarSatiriniBul(List<string> lines, string section, string key)
+        static int AnahtarSatiriniBul(List<string> lines, int bolumIndex, string key)
         {
-            int bolumIndex = BolumSatiriniBul(lines, section);
             if (bolumIndex < 0)
                 return -1;
 
