@@ -292,12 +292,12 @@ namespace AlvaVan
 
                 foreach (var connElem in connStringArr)
                 {
-                    // Only a part containing the exact, case-sensitive text "Initial Catalog" is
+                    // A part naming the catalog, "Initial Catalog" or "Database" in any case, is
                     // swapped out. For "Data Source=S;Initial Catalog=X;Integrated Security=True"
                     // the result is "Data Source=S;Initial Catalog=IXDAREX_SYNC;Integrated
-                    // Security=True;". A string with no such part gets no catalog added, and
-                    // "initial catalog" or "Database=" parts pass through unchanged.
-                    if (connElem.Contains("Initial Catalog"))
+                    // Security=True;". A string with no such part gets no catalog added.
+                    if (connElem.IndexOf("Initial Catalog", StringComparison.OrdinalIgnoreCase) >= 0
+                        || connElem.TrimStart().StartsWith("Database", StringComparison.OrdinalIgnoreCase))
                     {
                         connStr.AppendFormat("Initial Catalog={0};", Ayarlar.AldaraVeritabaniAdi);
                     }

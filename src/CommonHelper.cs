@@ -173,7 +173,7 @@ namespace AlvaVan
             frm.Description = aciklama;
             try
             {
-                frm.SelectedPath = Path.GetDirectoryName(yol);
+                frm.SelectedPath = Path.GetFullPath(yol);
             }
             catch
             {

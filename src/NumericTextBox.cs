@@ -29,8 +29,8 @@ namespace AlvaVan
             }
 
             // Allow digits (0-9), the decimal separator,
-            // the group separator, the negative sign
-            // and backspace.
+            // the group separator, the negative sign,
+            // backspace and control shortcuts (Ctrl+A, Ctrl+C, Ctrl+V, Ctrl+X).
             string strKeyChar = e.KeyChar.ToString();
             // Only single keystrokes are filtered; pasted text and repeated or misplaced
             // separators still get through.
@@ -38,8 +38,8 @@ namespace AlvaVan
                 && (!strKeyChar.Equals(strDecSeparator))
                 && (!strKeyChar.Equals(strGroupSeparator))
                 && (!strKeyChar.Equals(strNegativeSign))
-            // Backspace = 8
-                && ((e.KeyChar != 8)))
+            // Backspace = 8, Ctrl+C = 3, Ctrl+V = 22
+                && (!char.IsControl(e.KeyChar)))
             {
                 // A space passes only when AllowSpace is set, or when it is already the group
                 // separator.

@@ -27,6 +27,10 @@ namespace AlvaVan.Tests
                 Assert.True(kutu.Engeller('a'));
                 Assert.True(kutu.Engeller(' '));
 
+                // Ctrl+A, Ctrl+C, Ctrl+V, Ctrl+X: the edit control does these itself.
+                foreach (char tus in "\u0001\u0003\u0016\u0018")
+                    Assert.False(kutu.Engeller(tus), ((int)tus).ToString());
+
                 kutu.AllowSpace = true;
                 Assert.False(kutu.Engeller(' '));
                 Assert.True(kutu.Engeller('a'));
