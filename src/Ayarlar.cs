@@ -53,13 +53,13 @@ namespace AlvaVan
         static DateTime _sonGuncellemeTarihi = DateTime.Now;
 
         static bool _iBmKasaAktarimiAktif = false;
-        static byte _geniusSurumu = (byte)0;
+        static byte _geniusSurumu = 0;
         static string _geniusSystemDosyaYolu = String.Empty;
         static string _workgroupInformationDosyaYolu = String.Empty;
         static string _geniusHistoryDosyaYolu = String.Empty;
         static bool _genius2ReyonAktarimi = false;
         static bool _genius2BolumAktarimi = false;
-        static byte _genius2IndirimDurumu = (byte)0;
+        static byte _genius2IndirimDurumu = 0;
 
         static string _genius3HaberlesmeYolu = String.Empty;
         /// <summary>
@@ -78,7 +78,7 @@ namespace AlvaVan
         static string _geniusPcnSifre = String.Empty;
 
         static bool _interKasaAktarimiAktif = false;
-        static byte _interHaberlesmeTipi = (byte)0;
+        static byte _interHaberlesmeTipi = 0;
         static string _interConnectionString = String.Empty;
         static string _interHaberlesmeYolu = String.Empty;
         static string _interMesajYolu = String.Empty;
@@ -108,52 +108,52 @@ namespace AlvaVan
         static string _perkonTeraziDosyaYolu = String.Empty;
         static string _perkonUygulamaYolu = String.Empty;
         static string _perkonReyonlar = String.Empty;
-        static byte _perkonReyonUygulama = (byte)0;
+        static byte _perkonReyonUygulama = 0;
 
         static bool _libraTeraziAktarimiAktif = false;
         static string _libraTeraziDosyaYolu = String.Empty;
         static string _libraUygulamaYolu = String.Empty;
         static string _libraUygulamaBaslik = String.Empty;
         static string _libraReyonlar = String.Empty;
-        static byte _libraReyonUygulama = (byte)0;
+        static byte _libraReyonUygulama = 0;
 
         static bool _mettlerToledoTeraziAktarimiAktif = false;
         static string _mettlerToledoTeraziDosyaYolu = String.Empty;
         static bool _mettlerToledoTumUrunleriAktar = false;
         static string _mettlerToledoReyonlar = String.Empty;
-        static byte _mettlerToledoReyonUygulama = (byte)0;
+        static byte _mettlerToledoReyonUygulama = 0;
 
         static bool _cas1TeraziAktarimiAktif = false;
         static string _cas1TeraziDosyaYolu = String.Empty;
-        static byte _cas1DosyaYapisi = (byte)0;
-        static byte _cas1UygulamaTuru = (byte)0;
+        static byte _cas1DosyaYapisi = 0;
+        static byte _cas1UygulamaTuru = 0;
         static string _cas1UygulamaYolu = String.Empty;
         static string _cas1UygulamaBasligi = String.Empty;
         static bool _cas1TumUrunleriAktar = false;
         static string _cas1Reyonlar = String.Empty;
-        static byte _cas1ReyonUygulama = (byte)0;
+        static byte _cas1ReyonUygulama = 0;
 
         static bool _cas2TeraziAktarimiAktif = false;
         static string _cas2TeraziDosyaYolu = String.Empty;
-        static byte _cas2DosyaYapisi = (byte)0;
-        static byte _cas2UygulamaTuru = (byte)0;
+        static byte _cas2DosyaYapisi = 0;
+        static byte _cas2UygulamaTuru = 0;
         static string _cas2UygulamaYolu = String.Empty;
         static string _cas2UygulamaBasligi = String.Empty;
         static bool _cas2TumUrunleriAktar = false;
         static string _cas2Reyonlar = String.Empty;
-        static byte _cas2ReyonUygulama = (byte)0;
+        static byte _cas2ReyonUygulama = 0;
 
         static bool _dibalTeraziAktarimiAktif = false;
         static string _dibalUygulamaYolu = String.Empty;
         static string _dibalReyonlar = String.Empty;
-        static byte _dibalReyonUygulama = (byte)0;
+        static byte _dibalReyonUygulama = 0;
 
         static bool _bizerbaTeraziAktarimiAktif = false;
         static string _bizerbaTeraziDosyaYolu = String.Empty;
-        static byte _bizerbaUygulamaTuru = (byte)0;
+        static byte _bizerbaUygulamaTuru = 0;
         static string _bizerbaUygulamaYolu = String.Empty;
         static string _bizerbaReyonlar = String.Empty;
-        static byte _bizerbaReyonUygulama = (byte)0;
+        static byte _bizerbaReyonUygulama = 0;
 
         static string _yaziciAgYolu = String.Empty;
         static bool _tumDegisiklikleriYazdir = false;
@@ -163,7 +163,7 @@ namespace AlvaVan
         static string _satisFiyati1Aciklama = String.Empty;
         static string _satisFiyati1YaziciYolu = String.Empty;
         static string _satisFiyati1AlternatifBaski = String.Empty;
-        static byte _etiketBasimSekli = (byte)0;
+        static byte _etiketBasimSekli = 0;
         static bool _avantajliFiyatAktif = false;
         static string _avantajliFiyatEan8DosyaYolu = String.Empty;
         static string _avantajliFiyatEan13DosyaYolu = String.Empty;
