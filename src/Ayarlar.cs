@@ -52,7 +52,7 @@ namespace AlvaVan
         /// </summary>
         static DateTime _sonGuncellemeTarihi = DateTime.Now;
 
-        static bool _iBmKasaAktarimiAktif = false;
+        static bool _ibmKasaAktarimiAktif = false;
         static byte _geniusSurumu = 0;
         static string _geniusSystemDosyaYolu = String.Empty;
         static string _workgroupInformationDosyaYolu = String.Empty;
@@ -211,7 +211,7 @@ namespace AlvaVan
         static int _stokIsmiUzunlugu3 = 50;
         static int _elemanSayisi3 = 1;
 
-        static bool _iBmSatislarDisariAktif = false;
+        static bool _ibmSatislarDisariAktif = false;
         static string _geniusOpaUygulamaYolu = String.Empty;
         static string _geniusOpaBaslik = String.Empty;
         static string _satislarDosyaYolFormati = String.Empty;
@@ -477,8 +477,8 @@ namespace AlvaVan
         #region IBM Kasa Ayarları
         public static bool IbmKasaAktarimiAktif
         {
-            get { return Ayarlar._iBmKasaAktarimiAktif; }
-            set { Ayarlar._iBmKasaAktarimiAktif = value; }
+            get { return Ayarlar._ibmKasaAktarimiAktif; }
+            set { Ayarlar._ibmKasaAktarimiAktif = value; }
         }
         public static byte GeniusSurumu
         {
@@ -1174,8 +1174,8 @@ namespace AlvaVan
         #region Geniusa Satışları Gönder
         public static bool IbmSatislarDisariAktif
         {
-            get { return Ayarlar._iBmSatislarDisariAktif; }
-            set { Ayarlar._iBmSatislarDisariAktif = value; }
+            get { return Ayarlar._ibmSatislarDisariAktif; }
+            set { Ayarlar._ibmSatislarDisariAktif = value; }
         }
         public static string GeniusOpaUygulamaYolu
         {
@@ -1357,7 +1357,7 @@ namespace AlvaVan
                     _guncellemeSaatleri = iniFile.IniReadValue("Guncelleme", "GuncellemeSaatleri").Split(new Char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 _acilistaKontrolEt = iniFile.IniReadValue("Guncelleme", "AcilistaKontrolEt") == "1" ? true : false;
-                // This flag also gates OtomatikTeraziAtarimi and OtomatikRafEtiketBasimi through
+                // This flag also gates OtomatikTeraziAktarimi and OtomatikRafEtiketBasimi through
                 // their getters.
                 _otomatikGuncelleme = iniFile.IniReadValue("Guncelleme", "OtomatikGuncelleme") == "1" ? true : false;
                 _tumStokKartlariGonderilsin = iniFile.IniReadValue("Guncelleme", "TumStokKartlariGonderilsin") == "1" ? true : false;
@@ -1378,7 +1378,7 @@ namespace AlvaVan
                 #endregion
 
                 #region IBM KASA AKTARIM
-                _iBmKasaAktarimiAktif = iniFile.IniReadValue("IBMKasaAktarimi", "Aktif") == "1" ? true : false;
+                _ibmKasaAktarimiAktif = iniFile.IniReadValue("IBMKasaAktarimi", "Aktif") == "1" ? true : false;
                 // A missing or out-of-range Surum value (outside 0–255) gives 0. The same holds
                 // for every Byte.TryParse below.
                 Byte.TryParse(iniFile.IniReadValue("IBMKasaAktarimi", "Surum"), out _geniusSurumu);
@@ -1628,7 +1628,7 @@ namespace AlvaVan
                 #endregion
 
                 #region IBM SATISLARI DISARI
-                _iBmSatislarDisariAktif = iniFile.IniReadValue("IBMSatislarDisari", "Aktif") == "1" ? true : false;
+                _ibmSatislarDisariAktif = iniFile.IniReadValue("IBMSatislarDisari", "Aktif") == "1" ? true : false;
                 _geniusOpaUygulamaYolu = iniFile.IniReadValue("IBMSatislarDisari", "GeniusOPAUygulamaYolu");
                 _geniusOpaBaslik = iniFile.IniReadValue("IBMSatislarDisari", "GeniusOPABaslik");
                 _satislarDosyaYolFormati = iniFile.IniReadValue("IBMSatislarDisari", "DosyaYolFormati");
@@ -1738,7 +1738,7 @@ namespace AlvaVan
                 #endregion
 
                 #region IBM KASA AKTARIM
-                iniFile.IniWriteValue("IBMKasaAktarimi", "Aktif", Convert.ToByte(_iBmKasaAktarimiAktif).ToString());
+                iniFile.IniWriteValue("IBMKasaAktarimi", "Aktif", Convert.ToByte(_ibmKasaAktarimiAktif).ToString());
                 iniFile.IniWriteValue("IBMKasaAktarimi", "Surum", _geniusSurumu.ToString());
                 iniFile.IniWriteValue("IBMKasaAktarimi", "GeniusPosDosyaYolu", _geniusPosDosyaYolu);
                 iniFile.IniWriteValue("IBMKasaAktarimi", "GeniusSystemDosyaYolu", _geniusSystemDosyaYolu);        
@@ -1930,7 +1930,7 @@ namespace AlvaVan
                 #endregion
 
                 #region IBM SATISLARI DISARI
-                iniFile.IniWriteValue("IBMSatislarDisari", "Aktif", Convert.ToByte(_iBmSatislarDisariAktif).ToString());
+                iniFile.IniWriteValue("IBMSatislarDisari", "Aktif", Convert.ToByte(_ibmSatislarDisariAktif).ToString());
                 iniFile.IniWriteValue("IBMSatislarDisari", "GeniusOPAUygulamaYolu", _geniusOpaUygulamaYolu);
                 iniFile.IniWriteValue("IBMSatislarDisari", "GeniusOPABaslik", _geniusOpaBaslik);
                 iniFile.IniWriteValue("IBMSatislarDisari", "DosyaYolFormati", _satislarDosyaYolFormati);
