@@ -83,8 +83,6 @@ namespace AlvaVan
         /// </summary>
         public static bool CreateParentFolder(string fileName)
         {
-            bool durum = false;
-
             try
             {
                 FileInfo file = new FileInfo(fileName);
@@ -97,7 +95,7 @@ namespace AlvaVan
             catch
             { }
 
-            return durum;
+            return false;
         }
 
         public static string DosyaSecimiGoster(string aciklama, string yol, string dosyaUzantiFiltresi = "Tüm dosyalar|*.*")
